@@ -2,7 +2,6 @@ namespace WorkOrder.ClientApi
 {
     using System = global::System;
 
-    [System.CodeDom.Compiler.GeneratedCode("NSwag", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
     public partial class WOWebClient
     {
         /// <summary>

@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace WorkOrder.ClientApi
 {
+    using System = global::System;
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
     public enum ActionType
     {
