@@ -25,15 +25,17 @@ namespace ProccessDocumentDemo
         private const string PDFFileName = "13 Taltanex Plan.pdf";
         private const string JpgFileName = "4.jpg";
 
-        private const string ApiEndPoint = "https://api.docanalysis.example";
-        private const string UserName = "";
-        private const string Password = "";
+        private static readonly string ApiEndPoint = Environment.GetEnvironmentVariable("WO_API_ENDPOINT") ?? "https://api.docanalysis.example";
+        private static readonly string UserName = Environment.GetEnvironmentVariable("WO_USERNAME") ?? "";
+        private static readonly string Password = Environment.GetEnvironmentVariable("WO_PASSWORD") ?? "";
+
+        static void Main() => Run();
 
         public static void Run()
         {
             if (string.IsNullOrEmpty(UserName) || string.IsNullOrEmpty(Password))
             {
-                Console.WriteLine("Please set user Name and password in the code.");
+                Console.WriteLine("Please set user Name and password in WO_USERNAME and WO_PASSWORD.");
                 return;
             }           
 
@@ -41,8 +43,6 @@ namespace ProccessDocumentDemo
             var jpgPath = Path.Combine(path, "Data/" + JpgFileName);            
             var userFilePath = Path.Combine(path, "Data/" + PDFFileName);
 
-            var json = System.IO.File.ReadAllText("C:\\Development\\1.json");
-            var ss = System.Text.Json.JsonSerializer.Deserialize<DocumentProcessingResultModel>(json);
 
             
 
@@ -515,7 +515,7 @@ namespace ProccessDocumentDemo
                                 // ToRectF reads Left, Top, Width and Height, which is why
                                 // ToImageCoordinate scales Width and Height as well as the edges.
                                 var rect = door.BoundingBox.ToImageCoordinate(bitmap.Width, bitmap.Height).ToRectF();
-                                g.DrawRectangle(bluePen, rect);
+                                g.DrawRectangle(bluePen, rect.X, rect.Y, rect.Width, rect.Height);
                             }
                         }
 
@@ -536,6 +536,7 @@ namespace ProccessDocumentDemo
                 }
                
             }
+            bitmap.Save(Path.Combine(Path.GetDirectoryName(jpgFilePath), PageNumber + ".result.jpg"), ImageFormat.Jpeg);
         }
     }
 
