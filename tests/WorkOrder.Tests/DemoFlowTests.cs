@@ -70,9 +70,9 @@ public class DemoFlowTests
         {
             new() { PageNumber = 4, PageSections = new List<PageSectionModel>
             {
-                Section(new SectionProcessingOptions { IncludeSection = true, IncludeWalls = true, IncludeRooms = true, IncludeWindowLabels = true }, true),
-                Section(new SectionProcessingOptions { IncludeSection = true, IncludeDoors = true }, true),
-                Section(new SectionProcessingOptions { IncludeSection = true, IncludeWalls = true, IncludeDoors = true }, false)
+                StandIn.Section(new SectionProcessingOptions { IncludeSection = true, IncludeWalls = true, IncludeRooms = true, IncludeWindowLabels = true }, true),
+                StandIn.Section(new SectionProcessingOptions { IncludeSection = true, IncludeDoors = true }, true),
+                StandIn.Section(new SectionProcessingOptions { IncludeSection = true, IncludeWalls = true, IncludeDoors = true }, false)
             } }
         };
 
@@ -110,15 +110,6 @@ public class DemoFlowTests
 
         Assert.Equal(new[] { 401, 401, 404, 404, 404 }, new[] { wrongPassword, noToken, unknownDocument, unknownSubmit, unknownProject }.Select(e => e.StatusCode));
     }
-
-    // A section over the left half of the page's top half: 1800 x 1350 pixels at 300 DPI.
-    private static PageSectionModel Section(SectionProcessingOptions options, bool include) => new()
-    {
-        Id = Guid.NewGuid(),
-        Options = options,
-        IncludeInProcessing = include,
-        BoundingBox = new NormalizedBoundingBoxModel { Left = 900, Top = 0, Right = 1800, Bottom = 1350 }
-    };
 
     private async Task<DetectPageSectionsResultModel> DetectAsync(Action<Image<Rgb24>> draw)
     {

@@ -55,6 +55,19 @@ public sealed class StandIn : IDisposable
         return (await Client.AddDocument2Async(project.Id, "set.pdf", new FileParameter(pdf, "set.pdf", "application/pdf"))).Id;
     }
 
+    /// <summary>A section over the left half of the page's top half: 1800 x 1350 pixels at 300 DPI.</summary>
+    public static PageSectionModel Section(SectionProcessingOptions options, bool include = true) => new()
+    {
+        Id = Guid.NewGuid(),
+        Options = options,
+        IncludeInProcessing = include,
+        BoundingBox = new NormalizedBoundingBoxModel { Left = 900, Top = 0, Right = 1800, Bottom = 1350 }
+    };
+
+    /// <summary>Keeps processing parameters with the given sections on one page.</summary>
+    public Task<bool> SetSectionsAsync(Guid documentId, int pageNumber, params PageSectionModel[] sections) =>
+        Client.DocumentSetProcessingParmsAsync(documentId, new DocumentProcessingModel { Resolution = 300, PageProcessingModels = new List<PageProcessingModel> { new() { PageNumber = pageNumber, PageSections = sections.ToList() } } });
+
     /// <summary>A model with the given JSON members, for the models that keep them as extension data.</summary>
     public static T Model<T>(object members) => JObject.FromObject(members).ToObject<T>()!;
 
