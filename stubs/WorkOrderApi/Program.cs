@@ -66,6 +66,7 @@ List<JObject> Lines(UglyToad.PdfPig.Content.Page page, double minimumLength = 0,
     .Where(l => l.Length >= minimumLength && (box == null || (Math.Min(l.X1, l.X2) >= box.Left && Math.Max(l.X1, l.X2) <= box.Right && Math.Min(l.Y1, l.Y2) >= box.Top && Math.Max(l.Y1, l.Y2) <= box.Bottom)))
     .Select(l => JObject.FromObject(new { x1 = l.X1, y1 = l.Y1, x2 = l.X2, y2 = l.Y2, length = l.Length })).ToList();
 JObject ScheduleLines(List<JObject> lines, int minColumnHeight) => new() { ["verticalLines"] = new JArray(lines.Where(l => (double)l["x1"]! == (double)l["x2"]! && (double)l["length"]! >= minColumnHeight)), ["horizontalLines"] = new JArray(lines.Where(l => (double)l["y1"]! == (double)l["y2"]!)) };
+bool HasPages(Doc doc, IEnumerable<int> numbers) => doc.Pdf != null && Pdf(doc, pdf => numbers.All(n => n > 0 && n <= pdf.NumberOfPages));
 JObject LineRequest(Doc doc, JToken request, Func<List<JObject>, JToken> answer) => new() { ["pageNumber"] = request["pageNumber"], ["lines"] = Pdf(doc, pdf => answer(Lines(pdf.GetPage((int)request["pageNumber"]!), (double?)request["minimumLineLength"] ?? 0, request["boundingBox"]?.ToObject<NormalizedBoundingBoxModel>()))) };
 // The title block of a page reads "TITLE: <title>" and "SHEET: <code>": the title is the words after
 // "TITLE:" on its line, the code the word after "SHEET:".
@@ -81,7 +82,7 @@ PDFPageInfoModel PageInfo(UglyToad.PdfPig.Content.Page page)
         DrawingCode = sheet < 0 || sheet + 1 >= words.Count ? null : words[sheet + 1].Text
     };
 }
-DocumentProcessingModel Params(Doc doc) => doc.Params ?? new DocumentProcessingModel { Resolution = 300, PageProcessingModels = Pdf(doc, pdf => pdf.GetPages().Select(p => new PageProcessingModel { PageNumber = p.Number, PageSections = new List<PageSectionModel>(), CustomLabelsDetection = new List<ProcessingBaseModel>(), DoorLabelsDetection = new List<ProcessingBaseModel>(), ExcludeAreas = new List<ExcludeAreaModel>(), RoomLabelsDetection = new List<ProcessingBaseModel>(), SymbolsDetection = new List<ProcessingBaseModel>(), TablesExtraction = new List<TableExtractionModel>(), WallLabelsDetection = new List<ProcessingBaseModel>(), WindowLabelsDetection = new List<ProcessingBaseModel>() }).ToList()) };
+DocumentProcessingModel Params(Doc doc) => doc.Params ?? new DocumentProcessingModel { Resolution = 300, PageProcessingModels = doc.Pdf == null ? new List<PageProcessingModel>() : Pdf(doc, pdf => pdf.GetPages().Select(p => new PageProcessingModel { PageNumber = p.Number, PageSections = new List<PageSectionModel>(), CustomLabelsDetection = new List<ProcessingBaseModel>(), DoorLabelsDetection = new List<ProcessingBaseModel>(), ExcludeAreas = new List<ExcludeAreaModel>(), RoomLabelsDetection = new List<ProcessingBaseModel>(), SymbolsDetection = new List<ProcessingBaseModel>(), TablesExtraction = new List<TableExtractionModel>(), WallLabelsDetection = new List<ProcessingBaseModel>(), WindowLabelsDetection = new List<ProcessingBaseModel>() }).ToList()) };
 // Results, from the parameters kept: for each section to process, joints at the four corners of its
 // box (pixels at 300 DPI) as fractions of the page; walls between neighbouring corners; one room
 // through the four joints; one window on the first wall; one door with the section's box.
@@ -195,10 +196,10 @@ Map("GET", "DocumentParamsImageExists", (Guid documentID, Guid imageId, string? 
 Map("POST", "DocumentParamsImageSasUri", (Guid documentID, Guid imageId, string? userTag, HttpRequest r) => WithDoc(documentID, d => Get("image", $"{documentID}/{imageId}/{userTag}") is { } i ? JsonLink(r, i) : null));
 
 // L8 PDF info and page text: read from the PDF unless set.
-Map("GET", "PDFDocumetInfo", (Guid documentID) => WithDoc(documentID, d => d.Info["pdfInfo"] ?? JToken.FromObject(new PDFDocInfoModel { PagesInfo = Pdf(d, pdf => pdf.GetPages().Select(PageInfo).ToList()) })));
+Map("GET", "PDFDocumetInfo", (Guid documentID) => WithDoc(documentID, d => d.Info["pdfInfo"] ?? JToken.FromObject(new PDFDocInfoModel { PagesInfo = d.Pdf == null ? new List<PDFPageInfoModel>() : Pdf(d, pdf => pdf.GetPages().Select(PageInfo).ToList()) })));
 Map("POST", "SetPDFDocumetInfo", async (Guid documentID, HttpRequest r) => { var body = await B(r); return WithDoc(documentID, d => d.Info["pdfInfo"] = body); });
 Map("POST", "SetPDFDocumetPageText", async (Guid documentID, int pageNumber, HttpRequest r) => { var body = await B(r); return WithDoc(documentID, d => Put("pagetext", body, $"{documentID}/{pageNumber}") != null); });
-Map("GET", "GetPDFDocumetPageText", (Guid documentID, int pageNumber) => WithDoc(documentID, d => Get("pagetext", $"{documentID}/{pageNumber}") ?? Pdf(d, pdf => pageNumber > 0 && pageNumber <= pdf.NumberOfPages ? new JObject { ["pageNumber"] = pageNumber, ["text"] = Words(pdf.GetPage(pageNumber)) } : null)));
+Map("GET", "GetPDFDocumetPageText", (Guid documentID, int pageNumber) => WithDoc(documentID, d => Get("pagetext", $"{documentID}/{pageNumber}") ?? (!HasPages(d, new[] { pageNumber }) ? null : Pdf(d, pdf => new JObject { ["pageNumber"] = pageNumber, ["text"] = Words(pdf.GetPage(pageNumber)) }))));
 
 // L9 Processing parameters, submit and progress: preprocessing for two polls after the upload,
 // processing for four polls after a submit, reporting progress 0, 0.25, 0.5, 0.75.
@@ -212,7 +213,7 @@ Map("GET", "TaskStatusAll", (Guid documentID) => WithDoc(documentID, d => All("s
 // L10 Processing results: computed from the parameters unless set.
 Map("GET", "DocumentGetProcessingResults", (Guid documentId) => WithDoc(documentId, ResultsOf));
 Map("GET", "DocumentGetProcessingResults2", (Guid documentId) => WithDoc(documentId, ResultsOf));
-Map("GET", "DocumentGetProcessingResults3", (Guid documentId, int pageNumber) => WithDoc(documentId, d => ResultsOf(d).Also(x => x.PageProcessingResults = x.PageProcessingResults.Where(p => p.PageNumber == pageNumber).ToList())));
+Map("GET", "DocumentGetProcessingResults3", (Guid documentId, int pageNumber) => WithDoc(documentId, d => To<DocumentProcessingResultModel>(JToken.FromObject(ResultsOf(d), JsonSerializer.Create(settings))).Also(x => x.PageProcessingResults = x.PageProcessingResults.Where(p => p.PageNumber == pageNumber).ToList())));
 Map("GET", "DocumentGetCommonProcessingResults", (Guid documentId) => WithDoc(documentId, ResultsOf));
 Map("POST", "DocumentSetProcessingResults", async (Guid documentId, HttpRequest r) => { var body = To<DocumentProcessingResultModel>(await B(r)); return WithDoc(documentId, d => (d.Results = body) != null); });
 // Updating takes the named property from the results sent; false when they do not hold it.
@@ -277,11 +278,11 @@ Map("GET", "ValidateDocumentHistoryForUser", (string userId, int? count) => J(ne
 // L18 Line detection: the straight strokes of the page (see Lines); a column schedule splits them
 // into vertical lines at least minColumnHight pixels long and horizontal lines; grouped, the
 // vertical lines are grouped by their x.
-Map("POST", "DetectLines", async (Guid documentID, int? pageNumber, int? minimumLineLength, HttpRequest r) => { var box = To<NormalizedBoundingBoxModel>(await B(r)); return WithDoc(documentID, d => Pdf(d, pdf => Lines(pdf.GetPage(pageNumber ?? 1), minimumLineLength ?? 0, box))); });
-Map("POST", "DetectColumnScheduleLines", async (Guid documentID, int? pageNumber, int? minimumLineLength, int? minColumnHight, HttpRequest r) => { var box = To<NormalizedBoundingBoxModel>(await B(r)); return WithDoc(documentID, d => Pdf(d, pdf => ScheduleLines(Lines(pdf.GetPage(pageNumber ?? 1), minimumLineLength ?? 0, box), minColumnHight ?? 0))); });
-Map("POST", "DetectSectionLines", async (Guid documentID, HttpRequest r) => { var b = await B(r); return WithDoc(documentID, d => b.Select(q => LineRequest(d, q, l => new JArray(l))).ToList()); });
-Map("POST", "DetectSectionColumnScheduleLines", async (Guid documentID, HttpRequest r) => { var b = await B(r); return WithDoc(documentID, d => b.Select(q => LineRequest(d, q, l => ScheduleLines(l, (int?)q["minColumnHight"] ?? 0))).ToList()); });
-Map("POST", "DetectSectionGroupedColumnScheduleLines", async (Guid documentID, HttpRequest r) => { var b = await B(r); return WithDoc(documentID, d => b.Select(q => LineRequest(d, q, l => new JArray(ScheduleLines(l, (int?)q["minColumnHight"] ?? 0)["verticalLines"]!.GroupBy(v => Math.Round((double)v["x1"]!, 4)).Select(g => new JObject { ["x"] = g.Key, ["lines"] = new JArray(g) })))).ToList()); });
+Map("POST", "DetectLines", async (Guid documentID, int? pageNumber, int? minimumLineLength, HttpRequest r) => { var box = To<NormalizedBoundingBoxModel>(await B(r)); return WithDoc(documentID, d => !HasPages(d, new[] { pageNumber ?? 1 }) ? null : Pdf(d, pdf => Lines(pdf.GetPage(pageNumber ?? 1), minimumLineLength ?? 0, box))); });
+Map("POST", "DetectColumnScheduleLines", async (Guid documentID, int? pageNumber, int? minimumLineLength, int? minColumnHight, HttpRequest r) => { var box = To<NormalizedBoundingBoxModel>(await B(r)); return WithDoc(documentID, d => !HasPages(d, new[] { pageNumber ?? 1 }) ? null : Pdf(d, pdf => ScheduleLines(Lines(pdf.GetPage(pageNumber ?? 1), minimumLineLength ?? 0, box), minColumnHight ?? 0))); });
+Map("POST", "DetectSectionLines", async (Guid documentID, HttpRequest r) => { var b = await B(r); return WithDoc(documentID, d => !HasPages(d, b.Select(q => (int)q["pageNumber"]!)) ? null : b.Select(q => LineRequest(d, q, l => new JArray(l))).ToList()); });
+Map("POST", "DetectSectionColumnScheduleLines", async (Guid documentID, HttpRequest r) => { var b = await B(r); return WithDoc(documentID, d => !HasPages(d, b.Select(q => (int)q["pageNumber"]!)) ? null : b.Select(q => LineRequest(d, q, l => ScheduleLines(l, (int?)q["minColumnHight"] ?? 0))).ToList()); });
+Map("POST", "DetectSectionGroupedColumnScheduleLines", async (Guid documentID, HttpRequest r) => { var b = await B(r); return WithDoc(documentID, d => !HasPages(d, b.Select(q => (int)q["pageNumber"]!)) ? null : b.Select(q => LineRequest(d, q, l => new JArray(ScheduleLines(l, (int?)q["minColumnHight"] ?? 0)["verticalLines"]!.GroupBy(v => Math.Round((double)v["x1"]!, 4)).Select(g => new JObject { ["x"] = g.Key, ["lines"] = new JArray(g) })))).ToList()); });
 
 // L19 Legends and L20 object attributes, kept by document or page and by name.
 Map("POST", "Legend", async (Guid documentID, HttpRequest r) => { var body = await B(r); return WithDoc(documentID, d => d.Info["legends"] = body); });

@@ -129,6 +129,8 @@ public class DocumentTests
         Assert.True(await _client.UpdateProcessedSectionsAsync(documentId));
         Assert.True((await _client.DocumentGetProcessingParmsAsync(documentId)).PageProcessingModels.Single().PageSections.Single().IsResultsSection);
         Assert.True(await _client.DocumentNormalizeProcessingResultsAsync(documentId));
+        Assert.Empty((await _client.DocumentGetProcessingResults3Async(documentId, 4)).PageProcessingResults);
+        Assert.Equal(3, (await _client.DocumentGetProcessingResultsAsync(documentId)).PageProcessingResults.Single().PageNumber);
         await _client.SaveChangesAsync(documentId, new[] { Model<Change>(new { kind = "wall" }) });
         Assert.NotNull(await _client.UpdateTableMatchingAsync(documentId, Model<TableExtractionResultModel>(new { name = "Doors" })));
         Assert.Equal(3, (await _client.SaveOldResultsAsync(documentId)).PageProcessingResults.Single().PageNumber);
@@ -332,6 +334,11 @@ public class DocumentTests
     public async Task Calls_on_an_unknown_document_or_page_give_404()
     {
         var unknown = Guid.NewGuid();
+        var documentId = await _standIn.UploadAsync();
+        var noPdf = (await _client.ExportResultsAsync(documentId, "no pdf")).Id;
+        Assert.Empty((await _client.PDFDocumetInfoAsync(noPdf)).PagesInfo);
+        Assert.Empty((await _client.DocumentGetProcessingResultsAsync(noPdf)).PageProcessingResults);
+        Assert.Equal(0, await _client.FirstPageNumberAsync(noPdf));
         var calls = new Func<Task>[]
         {
             () => _client.DocumentsAsync(unknown),
@@ -342,6 +349,9 @@ public class DocumentTests
             () => _client.DocumentGetProcessingResultsAsync(unknown),
             () => _client.ExportTablesAsync(unknown),
             () => _client.DetectLinesAsync(unknown, 1, 0, null),
+            () => _client.DetectLinesAsync(documentId, 9, 0, null),
+            () => _client.DetectLinesAsync(noPdf, 1, 0, null),
+            () => _client.DetectSectionLinesAsync(documentId, new[] { Model<LinesRequest>(new { pageNumber = 4 }), Model<LinesRequest>(new { pageNumber = 9 }) }),
             () => _client.SetPageObjectAttributeAsync(unknown, Model<ObjectAttributeModel>(new { name = "level" })),
             () => _client.GetOCRResultAsync(unknown),
             () => _client.SegmentedLinesPUTAsync(unknown, Model<PageSegmentedLinesModel>(new { lines = new object[0] }))
