@@ -319,8 +319,8 @@ namespace WorkOrder.ClientApi {
 	}
 
 	/// <summary>
-	/// Describes an office logo. Id is a non-nullable long under DisallowNull, so an absent id
-	/// reads as 0 and an explicit null is rejected. Name and Url are optional strings that may be
+	/// Describes an office logo. Id is a non-nullable long whose nulls are ignored, so an absent
+	/// or null id reads as 0. Name and Url are optional strings that may be
 	/// null together with a nonzero Id, or set while Id is 0. Check each member separately before
 	/// use.
 	/// </summary>
@@ -331,7 +331,7 @@ namespace WorkOrder.ClientApi {
 		/// <summary>
 		///Logo ID, 0 or null if there is no logo
 		/// </summary>
-		[global::Newtonsoft.Json.JsonProperty("id", Required = global::Newtonsoft.Json.Required.DisallowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+		[global::Newtonsoft.Json.JsonProperty("id", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
 		public long Id { get; set; }
 
 		/// <summary>

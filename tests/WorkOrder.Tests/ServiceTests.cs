@@ -227,4 +227,12 @@ public class ServiceTests
         foreach (var call in calls)
             Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(call)).StatusCode);
     }
+
+    [Fact]
+    public void Office_whose_logo_id_is_null_reads_as_having_no_logo()
+    {
+        var office = Newtonsoft.Json.JsonConvert.DeserializeObject<ProCoreProjectOfficeModel>("{\"name\":\"Main\",\"logo\":{\"id\":null,\"name\":null}}", _client.JsonSerializerSettings)!;
+
+        Assert.Equal(("Main", 0L), (office.Name, office.Logo.Id));
+    }
 }
