@@ -4,7 +4,8 @@
  * computes each answer from what it was sent and what it holds, by the plain rules stated beside
  * each route. Each route is the one that WOWebClient's call uses: /api/{call} with the call's
  * plain arguments in the query string. Start it with --urls; it signs in the user name and
- * password given in WO_USERNAME and WO_PASSWORD.
+ * password given in WO_USERNAME and WO_PASSWORD. An upload stays in preprocessing for two
+ * polls of IsInProgress, or none when WO_PREPROCESSED is 1.
  */
 using System.Collections.Concurrent;
 using Newtonsoft.Json;
@@ -20,6 +21,7 @@ var app = WebApplication.CreateBuilder(args).Build();
 var settings = new JsonSerializerSettings { Converters = { new Newtonsoft.Json.Converters.StringEnumConverter() } };
 var userName = Environment.GetEnvironmentVariable("WO_USERNAME") ?? "";
 var password = Environment.GetEnvironmentVariable("WO_PASSWORD") ?? "";
+var preprocessed = Environment.GetEnvironmentVariable("WO_PREPROCESSED") == "1";
 var tokens = new ConcurrentDictionary<string, string>();
 var docs = new ConcurrentDictionary<Guid, Doc>();
 var store = new ConcurrentDictionary<string, JObject>();
@@ -122,7 +124,7 @@ DocumentProcessingResultModel Compute(Doc doc)
 DocumentProcessingResultModel ResultsOf(Doc doc) => doc.Results ?? Compute(doc);
 Doc NewDoc(Guid? project, string? name, byte[]? pdf)
 {
-    var doc = new Doc { Pdf = pdf, Info = new JObject { ["id"] = Guid.NewGuid(), ["projectId"] = project, ["name"] = name } };
+    var doc = new Doc { Pdf = pdf, Preprocessing = preprocessed ? 2 : 0, Info = new JObject { ["id"] = Guid.NewGuid(), ["projectId"] = project, ["name"] = name } };
     docs[(Guid)doc.Info["id"]!] = doc;
     if (pdf != null) Pdf(doc, p => p.GetPages().Select(page => Put("page", new JObject { ["documentId"] = doc.Id, ["pageNumber"] = page.Number })).ToList());
     return doc;

@@ -40,6 +40,16 @@ public class DemoTests
         Assert.DoesNotContain("Drawing Title", output);
     }
 
+    [Fact]
+    public void Demo_goes_on_when_the_upload_is_preprocessed_before_the_first_poll()
+    {
+        using var preprocessed = new StandIn(preprocessed: true);
+
+        var output = RunDemo(CopyDemo(), StandIn.UserName, StandIn.Password, preprocessed.Url);
+
+        Assert.Contains("Total Walls = 8", output);
+    }
+
     private static string CopyDemo()
     {
         var from = Path.Combine(StandIn.Root, "002_ProccessDocumentDemo/src/ProccessDocumentDemo/bin", StandIn.Configuration, "net48");
@@ -53,15 +63,17 @@ public class DemoTests
         return to;
     }
 
-    private string RunDemo(string directory, string userName, string password)
+    private string RunDemo(string directory, string userName, string password, string? url = null)
     {
         var start = new ProcessStartInfo("mono", "ProccessDocumentDemo.exe") { WorkingDirectory = directory, RedirectStandardOutput = true };
-        start.Environment["WO_API_ENDPOINT"] = _standIn.Url;
+        start.Environment["WO_API_ENDPOINT"] = url ?? _standIn.Url;
         start.Environment["WO_USERNAME"] = userName;
         start.Environment["WO_PASSWORD"] = password;
         using var process = Process.Start(start)!;
-        var output = process.StandardOutput.ReadToEnd();
-        process.WaitForExit();
-        return output;
+        var output = process.StandardOutput.ReadToEndAsync();
+        // A demo that hangs is ended after two minutes, and its output so far is checked.
+        if (!process.WaitForExit(120_000))
+            process.Kill();
+        return output.Result;
     }
 }

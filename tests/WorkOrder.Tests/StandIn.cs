@@ -22,7 +22,12 @@ public sealed class StandIn : IDisposable
 
     private readonly Process _process;
 
-    public StandIn()
+    public StandIn() : this(false)
+    {
+    }
+
+    /// <summary>A stand-in whose uploads are preprocessed before the first poll when preprocessed is true.</summary>
+    internal StandIn(bool preprocessed)
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
@@ -31,6 +36,7 @@ public sealed class StandIn : IDisposable
         var start = new ProcessStartInfo("dotnet", $"\"{Path.Combine(Root, "stubs/WorkOrderApi/bin", Configuration, "net10.0/WorkOrderApi.dll")}\" --urls {Url}");
         start.Environment["WO_USERNAME"] = UserName;
         start.Environment["WO_PASSWORD"] = Password;
+        start.Environment["WO_PREPROCESSED"] = preprocessed ? "1" : "0";
         _process = Process.Start(start)!;
         for (var tries = 0; ; tries++)
         {

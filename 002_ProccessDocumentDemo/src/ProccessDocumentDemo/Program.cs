@@ -46,7 +46,7 @@ namespace ProccessDocumentDemo
 
             
 
-            var doc = UglyToad.PdfPig.PdfDocument.Open(userFilePath);
+            using var doc = UglyToad.PdfPig.PdfDocument.Open(userFilePath);
 
             var UserPage = doc.GetPage(4);
 
@@ -96,9 +96,10 @@ namespace ProccessDocumentDemo
                 var tInPro = apiWo.IsInProgressAsync(doc1.Id);
                 DocumentInProgressModel m = tInPro.Result;
                 // Wait first for IsInPreprocessing to turn true, so the finish check below cannot
-                // pass before the server has started on the upload. If the flag never turns true,
-                // this loop never ends.
-                while (!m.IsInPreprocessing)
+                // pass before the server has started on the upload. A server that finished before
+                // the first poll never sets the flag, so the wait ends after 5 more polls.
+                int PreprocessingCounter = 0;
+                while (!m.IsInPreprocessing && PreprocessingCounter++ < 5)
                 {
                     Thread.Sleep(1000);
                     tInPro = apiWo.IsInProgressAsync(doc1.Id);
@@ -469,7 +470,7 @@ namespace ProccessDocumentDemo
         /// </summary>
         private static void DrawResult(string jpgFilePath, DocumentProcessingResultModel documentProcessingResultModel, int PageNumber, int imageDpi)
         {
-            var bitmap = new Bitmap(jpgFilePath);
+            using var bitmap = new Bitmap(jpgFilePath);
            
             using (Graphics g = Graphics.FromImage(bitmap))
             {
@@ -481,9 +482,9 @@ namespace ProccessDocumentDemo
 
                 if (processingResult.WallsDetectionResults != null)
                 {
-                    Pen redPen = new Pen(Color.FromArgb(100, Color.Red), 3);
-                    Pen greenPen = new Pen(Color.FromArgb(100, Color.Green), 5);
-                    Pen bluePen = new Pen(Color.FromArgb(100, Color.Blue), 5);
+                    using Pen redPen = new Pen(Color.FromArgb(100, Color.Red), 3);
+                    using Pen greenPen = new Pen(Color.FromArgb(100, Color.Green), 5);
+                    using Pen bluePen = new Pen(Color.FromArgb(100, Color.Blue), 5);
                     foreach (var WallsDetectionResult in processingResult.WallsDetectionResults)
                     {
                         foreach (var wall in WallsDetectionResult.Walls.WallsResults)
@@ -519,7 +520,7 @@ namespace ProccessDocumentDemo
                             }
                         }
 
-                        SolidBrush brush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(100, Color.Yellow));
+                        using SolidBrush brush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(100, Color.Yellow));
                         foreach (var RoomsResult in WallsDetectionResult.Rooms.RoomsResults)
                         {
                             var points = new List<PointF>();
