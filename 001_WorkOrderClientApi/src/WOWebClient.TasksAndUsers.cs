@@ -652,18 +652,18 @@ namespace WorkOrder.ClientApi
         protected struct ObjectResponseResult<T>
         {
             [global::System.Diagnostics.CodeAnalysis.MaybeNull]
-            private readonly T esReQuestResultModel;
+            private readonly T responseObject;
 
             private readonly string responseText;
 
             public ObjectResponseResult(T responseObject, string responseText)
             {
-                this.esReQuestResultModel = responseObject;
+                this.responseObject = responseObject;
                 this.responseText = responseText;
             }
 
             [global::System.Diagnostics.CodeAnalysis.MaybeNull]
-            public T Object => esReQuestResultModel;
+            public T Object => responseObject;
 
             public string Text => responseText;
         }
