@@ -46,24 +46,23 @@ namespace ProccessDocumentDemo
 
             
 
-            using var doc = UglyToad.PdfPig.PdfDocument.Open(userFilePath);
+            using var pdfDocument = UglyToad.PdfPig.PdfDocument.Open(userFilePath);
 
-            var UserPage = doc.GetPage(4);
+            var UserPage = pdfDocument.GetPage(4);
 
             HttpClient client = new HttpClient();
             var apiWo = new WOWebClient(ApiEndPoint, client);
 
-            Task<LoginResultModel> t1 = apiWo.LoginAsync(new CredentialsModel
+            // Blocking on .Result keeps the demo sequential. An error from the server comes out
+            // here wrapped in an AggregateException.
+            var login = apiWo.LoginAsync(new CredentialsModel
             {
                 UserName = UserName,
                 Password = Password
-            });
-            // Blocking on .Result keeps the demo sequential. An error from the server comes out
-            // here wrapped in an AggregateException.
-            var l = t1.Result;
+            }).Result;
             // Every later call on this HttpClient carries the bearer token, so this must run after
             // login and before any other request.
-            client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", l.Token);
+            client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", login.Token);
 
 
             var JpgFileWidth = 3600;
@@ -82,37 +81,33 @@ namespace ProccessDocumentDemo
                     Name = "Demo",
                     Description = "Demo"
                 };
-                var task = apiWo.CreateProjectAsync(createProjectModel);
-                var p1 = task.Result;
+                var project = apiWo.CreateProjectAsync(createProjectModel).Result;
 
                 // These using declarations keep the files open until Run returns, which is after
                 // the upload has read them.
                 using var pdfFileStream = File.OpenRead(userFilePath);
-                var pdfPdfFile = new FileParameter(pdfFileStream, PDFFileName, "application/pdf");
-                var t = apiWo.AddDocument2Async(p1.Id, "", pdfPdfFile);
-                var doc1 = t.Result;
+                var pdfFile = new FileParameter(pdfFileStream, PDFFileName, "application/pdf");
+                var document = apiWo.AddDocument2Async(project.Id, "", pdfFile).Result;
 
 
-                var tInPro = apiWo.IsInProgressAsync(doc1.Id);
-                DocumentInProgressModel m = tInPro.Result;
+                DocumentInProgressModel inProgress = apiWo.IsInProgressAsync(document.Id).Result;
                 // Wait first for IsInPreprocessing to turn true, so the finish check below cannot
                 // pass before the server has started on the upload. A server that finished before
                 // the first poll never sets the flag, so the wait ends after 5 more polls.
                 int PreprocessingCounter = 0;
-                while (!m.IsInPreprocessing && PreprocessingCounter++ < 5)
+                while (!inProgress.IsInPreprocessing && PreprocessingCounter++ < 5)
                 {
                     Thread.Sleep(1000);
-                    tInPro = apiWo.IsInProgressAsync(doc1.Id);
-                    m = tInPro.Result;
+                    inProgress = apiWo.IsInProgressAsync(document.Id).Result;
                 }
 
-                m = apiWo.IsInProgressAsync(doc1.Id).Result;
+                inProgress = apiWo.IsInProgressAsync(document.Id).Result;
                 // Only once preprocessing has begun does a false on both flags mean the work is
                 // finished. A null IsInProcessing counts as not processing.
-                while (m.IsInPreprocessing || (m.IsInProcessing.HasValue && m.IsInProcessing == true))
+                while (inProgress.IsInPreprocessing || (inProgress.IsInProcessing.HasValue && inProgress.IsInProcessing == true))
                 {
                     Thread.Sleep(1000);
-                    m = apiWo.IsInProgressAsync(doc1.Id).Result;
+                    inProgress = apiWo.IsInProgressAsync(document.Id).Result;
                 }
 
 
@@ -124,7 +119,7 @@ namespace ProccessDocumentDemo
                 // loop moves on even if no title ever arrives.
                 do
                 {
-                    pDFDocInfo = apiWo.PDFDocumetInfoAsync(doc1.Id).Result;
+                    pDFDocInfo = apiWo.PDFDocumetInfoAsync(document.Id).Result;
                     docInfoResult = pDFDocInfo.PagesInfo.Any(p => p.DrawingTitle != null);
                     DocInfoCounter++;
                     if (!docInfoResult)
@@ -139,7 +134,7 @@ namespace ProccessDocumentDemo
                 Console.WriteLine($"DocInfoRetry = {DocInfoCounter}");
                 // Fetched once more after the retry loop, so the printed titles are the newest the
                 // server holds.
-                pDFDocInfo = apiWo.PDFDocumetInfoAsync(doc1.Id).Result;
+                pDFDocInfo = apiWo.PDFDocumetInfoAsync(document.Id).Result;
                 foreach (var pdfPageInfoModel in pDFDocInfo.PagesInfo)
                 {
                     
@@ -147,13 +142,13 @@ namespace ProccessDocumentDemo
                 }
 
                 //Get Document Processing Info
-                var procesingParmsResultModel = apiWo.DocumentGetProcessingParmsAsync(doc1.Id).Result;
+                var processingParams = apiWo.DocumentGetProcessingParmsAsync(document.Id).Result;
                 // The value 150 matches the imageDpi passed to DrawResult below.
-                procesingParmsResultModel.Resolution = 150;
+                processingParams.Resolution = 150;
 
                 // This replaces any page models the server returned, so only pages 4 and 6 are
                 // processed, with the settings built here.
-                procesingParmsResultModel.PageProcessingModels = new List<PageProcessingModel>();
+                processingParams.PageProcessingModels = new List<PageProcessingModel>();
 
                 // Page 4 is the same page read through PdfPig above and drawn at the end. Every
                 // list is set to empty because the server model is sent back whole.
@@ -179,11 +174,11 @@ namespace ProccessDocumentDemo
                     SectionCounter++;
 
                     // The counter is raised before the call so the fallback titles number from 1.
-                    var scaleANdTitle = GetScaleAndTitle(UserPage, DetectPageSection, SectionCounter);
+                    var scaleAndTitle = GetScaleAndTitle(UserPage, DetectPageSection, SectionCounter);
 
                     var psm = new PageSectionModel
                     {
-                        Scale = scaleANdTitle.Scale,
+                        Scale = scaleAndTitle.Scale,
                         Type = "Floor Plan",
                         WallHeight = "10",
                         NumberOfReportEntries = 1,
@@ -204,7 +199,7 @@ namespace ProccessDocumentDemo
                             IncludeHatchings = false
                         },
                         Id = Guid.NewGuid(),
-                        Name = scaleANdTitle.Title,
+                        Name = scaleAndTitle.Title,
                         BoundingBox = new NormalizedBoundingBoxModel
                         {
                             Width = DetectPageSection.Width * JpgFileWidth,
@@ -227,7 +222,7 @@ namespace ProccessDocumentDemo
                     pageProcessingCopy.PageSections.Add(psm);
 
                 }
-                procesingParmsResultModel.PageProcessingModels.Add(pageProcessingCopy);
+                processingParams.PageProcessingModels.Add(pageProcessingCopy);
                 // This page is described by hand. Its boxes are absolute pixel values on the
                 // 3600x2700 grid, not 0 to 1 fractions.
                 var pageProcessingUser = new PageProcessingModel
@@ -330,20 +325,19 @@ namespace ProccessDocumentDemo
 
                 };
                 pageProcessingUser.PageSections.Add(pageSectionUser);
-                procesingParmsResultModel.PageProcessingModels.Add(pageProcessingUser);
+                processingParams.PageProcessingModels.Add(pageProcessingUser);
                 //Set Document Parameters
-                var DocParamok = apiWo.DocumentSetProcessingParmsAsync(doc1.Id, procesingParmsResultModel).Result;
+                var paramsSet = apiWo.DocumentSetProcessingParmsAsync(document.Id, processingParams).Result;
 
 
                 //Submit Document for Processing
                 Console.WriteLine("Submit Document... ");
                 // The returned flag is kept but not checked. Progress is read from the polling
                 // that follows.
-                var sub = apiWo.SubmitDocumentAsync(doc1.Id);
-                bool suon = sub.Result;
+                bool submitted = apiWo.SubmitDocumentAsync(document.Id).Result;
 
                 Console.WriteLine("Processing Document... ");
-                var pModel = apiWo.IsInProgressAsync(doc1.Id).Result;
+                var pModel = apiWo.IsInProgressAsync(document.Id).Result;
 
                 while (pModel.IsInPreprocessing || (pModel.IsInProcessing.HasValue && pModel.IsInProcessing == true))
                 {
@@ -351,32 +345,30 @@ namespace ProccessDocumentDemo
                     {
                         // Progress is treated as a fraction from 0 to 1. For example, 0.42 prints
                         // as "42% Done".
-                        var x1 = pModel.Progress / (1);
-                        Console.WriteLine($"{x1 * 100}% Done");
+                        Console.WriteLine($"{pModel.Progress * 100}% Done");
                     }
 
                     Thread.Sleep(1000);
-                    pModel = apiWo.IsInProgressAsync(doc1.Id).Result;
+                    pModel = apiWo.IsInProgressAsync(document.Id).Result;
                 }
                 Console.WriteLine("Processing Complited.");
 
                 Console.WriteLine("Get Processing Result.");
                 //Get Result
-                var res = apiWo.DocumentGetProcessingResultsAsync(doc1.Id).Result;                    
+                var res = apiWo.DocumentGetProcessingResultsAsync(document.Id).Result;                    
 
                 // These totals cover every processed page. Windows are counted from the walls
                 // results, not from a separate detection list.
                 var totalDoors = res.PageProcessingResults.Sum(p => p.DoorsDetectionResults.Sum(c => c.DoorsResults.Count));
-                var tw = res.PageProcessingResults.Sum(p => p.WallsDetectionResults.Sum(c => c.Walls.WallsResults.Count));
-                var tr = res.PageProcessingResults.Sum(p => p.WallsDetectionResults.Sum(c => c.Rooms.RoomsResults.Count));
-                var twind = res.PageProcessingResults.Sum(p => p.WallsDetectionResults.Sum(c => c.Windows.WindowsResults.Count));
-                Console.WriteLine($"Total Walls = {tw}");
-                Console.WriteLine($"Total Rooms = {tr}");
+                var totalWalls = res.PageProcessingResults.Sum(p => p.WallsDetectionResults.Sum(c => c.Walls.WallsResults.Count));
+                var totalRooms = res.PageProcessingResults.Sum(p => p.WallsDetectionResults.Sum(c => c.Rooms.RoomsResults.Count));
+                var totalWindows = res.PageProcessingResults.Sum(p => p.WallsDetectionResults.Sum(c => c.Windows.WindowsResults.Count));
+                Console.WriteLine($"Total Walls = {totalWalls}");
+                Console.WriteLine($"Total Rooms = {totalRooms}");
                 Console.WriteLine($"Total Doors = {totalDoors}");
-                Console.WriteLine($"Total Windows = {twind}");
+                Console.WriteLine($"Total Windows = {totalWindows}");
 
 
-                var Json1 = (System.Text.Json.JsonSerializer.Serialize(res));
                 DrawResult(jpgPath, res, 4, 150);
 
             }
@@ -393,28 +385,28 @@ namespace ProccessDocumentDemo
             // Group 1 is the text before the scale, taken as the title. Group 2 is the fraction of
             // inches, and group 3 is the rest. The numerator is a single digit, and the greedy
             // group 1 takes the last match on the line.
-            var testRecCenter = @"(.*)([0-9]\/[0-9]*)""\s?=\s?1'-0""(.*)";
+            var scalePattern = @"(.*)([0-9]\/[0-9]*)""\s?=\s?1'-0""(.*)";
 
-            var matches = System.Text.RegularExpressions.Regex.Match(Text, testRecCenter);
-            if (matches.Success)
+            var match = System.Text.RegularExpressions.Regex.Match(Text, scalePattern);
+            if (match.Success)
             {
                 // Groups.Count includes group 0, the whole match, so a match always gives 4.
-                if (matches.Groups.Count == 4)
+                if (match.Groups.Count == 4)
                 {
-                    var scaleString = matches.Groups[2].Value;
-                    var title = matches.Groups[1].Value;
+                    var scaleString = match.Groups[2].Value;
+                    var title = match.Groups[1].Value;
                     if (scaleString.Length > 0)
                     {
                         var fraction = scaleString.Split('/');
                         if (fraction.Length == 2)
                         {
-                            var numenrator = Convert.ToDouble(fraction[0]);
+                            var numerator = Convert.ToDouble(fraction[0]);
                             var denominator = Convert.ToDouble(fraction[1]);
-                            if (denominator > 0 && numenrator > 0)
+                            if (denominator > 0 && numerator > 0)
                             {
                                 // "3/16" gives 3 / 16 = 0.1875, the same as the default scale. A
                                 // zero or negative part keeps the default.
-                                scaleTitle.Scale = numenrator / denominator;
+                                scaleTitle.Scale = numerator / denominator;
                             }
                         }
                     }
@@ -474,11 +466,8 @@ namespace ProccessDocumentDemo
            
             using (Graphics g = Graphics.FromImage(bitmap))
             {
-                var resolution = documentProcessingResultModel.DocumentProcessingParams.Resolution;
-                // Results and parameters are picked by page number, so PageNumber must be one that
-                // was submitted.
+                // Results are picked by page number, so PageNumber must be one that was submitted.
                 var processingResult = documentProcessingResultModel.PageProcessingResults.FirstOrDefault(p => p.PageNumber == PageNumber);
-                var processingParams = documentProcessingResultModel.DocumentProcessingParams.PageProcessingModels.FirstOrDefault(p => p.PageNumber == PageNumber);
 
                 if (processingResult.WallsDetectionResults != null)
                 {
@@ -565,7 +554,7 @@ namespace ProccessDocumentDemo
         /// This divides before multiplying, so going from 300 to 150 halves every value. A from of
         /// 0 gives Infinity or NaN, since these are float values.
         /// </summary>
-        public static System.Drawing.RectangleF ConverDPI(this System.Drawing.RectangleF r, int from, int to)
+        public static System.Drawing.RectangleF ConvertDPI(this System.Drawing.RectangleF r, int from, int to)
         {
             return new System.Drawing.RectangleF(r.X / from * to, r.Y / from * to, r.Width / from * to, r.Height / from * to);
         }
