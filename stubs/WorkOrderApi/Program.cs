@@ -138,7 +138,7 @@ void Map(string verb, string route, Delegate handler) => app.MapMethods("/api/" 
 
 app.MapGet("/files/{id}", (Guid id) => files.TryGetValue(id, out var file) ? Results.Bytes(file.Data, file.Type) : Results.NotFound());
 
-// L1-L3: sign-in, projects and upload, page-section detection.
+// Sign-in, projects and upload, page-section detection.
 Map("POST", "Login", async (HttpRequest r) => To<CredentialsModel>(await B(r)) is { } c && c.UserName == userName && c.Password == password && userName != "" ? J(new LoginResultModel { Token = Guid.NewGuid().ToString("N").Also(t => tokens[t] = userName) }) : Results.Unauthorized());
 // One section around the dark pixels (luminance under 128), as fractions of the image; its name box is the section's bottom tenth.
 Map("POST", "DetectPageSections", async (HttpRequest r) =>
@@ -152,7 +152,7 @@ Map("POST", "DetectPageSections", async (HttpRequest r) =>
 Map("POST", "CreateProject", async (HttpRequest r) => J(Put("project", await B(r)).ToObject<ProjectModel>()));
 Map("POST", "AddDocument2", async (Guid projectId, string? documentName, HttpRequest r) => Get("project", projectId) == null ? Results.NotFound() : J(new DocumentModel { Id = NewDoc(projectId, documentName, await ReadFile(r)).Id }));
 
-// L4 Documents.
+// Documents.
 Map("GET", "Documents", (Guid documentID) => WithDoc(documentID, d => d.Info));
 Map("POST", "DocumentType", async (Guid documentID, HttpRequest r) => { var body = await B(r); return WithDoc(documentID, d => { d.Info["documentType"] = body; return d.Info; }); });
 Map("POST", "SetConstructionType", async (Guid documentID, HttpRequest r) => { var body = await B(r); return WithDoc(documentID, d => { d.Info["constructionType"] = body; return d.Info; }); });
@@ -167,7 +167,7 @@ Map("GET", "ObjectsPresence", (Guid documentId) => WithDoc(documentId, d => new 
 Map("GET", "CorrectionDocument", (Guid documentId) => WithDoc(documentId, d => d.Results != null));
 Map("GET", "MigrateData", (Guid documentId) => WithDoc(documentId, d => d.Results = ResultsOf(d)));
 
-// L5 Pages: one page a page of the PDF, made at the upload, and the pages added.
+// Pages: one page a page of the PDF, made at the upload, and the pages added.
 Map("GET", "PagesAll", (Guid documentID) => WithDoc(documentID, d => All("page", p => Is(p, "documentId", documentID))));
 Map("GET", "Pages", (Guid pageID) => OrNotFound(Page(pageID)));
 Map("POST", "GetPages", async (HttpRequest r) => J(To<List<Guid>>(await B(r)).Select(Page).Where(p => p != null)));
@@ -176,7 +176,7 @@ Map("POST", "AddPage", async (Guid documentID, HttpRequest r) => { var body = (J
 Map("POST", "MergePages", async (HttpRequest r) => J((Guid)Put("task", new JObject { ["taskName"] = "MergePages", ["request"] = await B(r) })["id"]!));
 Map("GET", "GetPageResultId", (Guid documentId, int pageNumber) => WithDoc(documentId, d => All("page", p => Is(p, "documentId", documentId) && (int)p["pageNumber"]! == pageNumber).FirstOrDefault()?["id"]));
 
-// L6 Sharing: a share holds its document, a signature and the access duration sent.
+// Sharing: a share holds its document, a signature and the access duration sent.
 Map("POST", "ShareDocument", async (Guid documentID, HttpRequest r) => { var body = await B(r); return WithDoc(documentID, d => Put("share", new JObject { ["documentId"] = documentID, ["sig"] = Guid.NewGuid().ToString("N"), ["access"] = body })); });
 Map("GET", "UnshareDocument", (Guid documentID) => WithDoc(documentID, d => new JObject { ["documentId"] = documentID, ["removed"] = All("share", s => Is(s, "documentId", documentID)).Count(s => Remove("share", s["id"])) }));
 Map("POST", "ExtendShareDocument", async (Guid sharedId, HttpRequest r) => { var body = await B(r); return OrNotFound(Get("share", sharedId) is { } s ? s.Also(x => x["access"] = body) : null); });
@@ -185,7 +185,7 @@ Map("GET", "SharedDocument", (Guid documentID, string sig) => WithDoc(documentID
 Map("POST", "SharedDocumentSasUri", (Guid documentID, string sig, HttpRequest r) => WithDoc(documentID, d => Shared(documentID, sig) ? Link(r, d.Pdf ?? Array.Empty<byte>(), "application/pdf") : null));
 Map("POST", "SharedContentAttributeSasUri", (Guid documentID, Guid contentAttributeId, HttpRequest r) => WithDoc(documentID, d => Shared(documentID, null) ? Attribute(r, documentID, contentAttributeId) : null));
 
-// L7 Storage links and content attributes.
+// Storage links and content attributes.
 Map("POST", "DocumentSasUri", (Guid documentID, HttpRequest r) => WithDoc(documentID, d => Link(r, d.Pdf ?? Array.Empty<byte>(), "application/pdf")));
 Map("GET", "DocumentSasUri", (Guid documentID, HttpRequest r) => WithDoc(documentID, d => Link(r, d.Pdf ?? Array.Empty<byte>(), "application/pdf")));
 Uri? Attribute(HttpRequest r, Guid documentID, Guid id) => Get("attribute", id) is { } a && Is(a, "documentId", documentID) ? JsonLink(r, a["content"]) : null;
@@ -197,13 +197,13 @@ Map("GET", "DocumentSetProcessingParamsImage", (Guid documentID, Guid imageId, s
 Map("GET", "DocumentParamsImageExists", (Guid documentID, Guid imageId, string? userTag) => WithDoc(documentID, d => Get("image", $"{documentID}/{imageId}/{userTag}") != null));
 Map("POST", "DocumentParamsImageSasUri", (Guid documentID, Guid imageId, string? userTag, HttpRequest r) => WithDoc(documentID, d => Get("image", $"{documentID}/{imageId}/{userTag}") is { } i ? JsonLink(r, i) : null));
 
-// L8 PDF info and page text: read from the PDF unless set.
+// PDF info and page text: read from the PDF unless set.
 Map("GET", "PDFDocumetInfo", (Guid documentID) => WithDoc(documentID, d => d.Info["pdfInfo"] ?? JToken.FromObject(new PDFDocInfoModel { PagesInfo = d.Pdf == null ? new List<PDFPageInfoModel>() : Pdf(d, pdf => pdf.GetPages().Select(PageInfo).ToList()) })));
 Map("POST", "SetPDFDocumetInfo", async (Guid documentID, HttpRequest r) => { var body = await B(r); return WithDoc(documentID, d => d.Info["pdfInfo"] = body); });
 Map("POST", "SetPDFDocumetPageText", async (Guid documentID, int pageNumber, HttpRequest r) => { var body = await B(r); return WithDoc(documentID, d => Put("pagetext", body, $"{documentID}/{pageNumber}") != null); });
 Map("GET", "GetPDFDocumetPageText", (Guid documentID, int pageNumber) => WithDoc(documentID, d => Get("pagetext", $"{documentID}/{pageNumber}") ?? (!HasPages(d, new[] { pageNumber }) ? null : Pdf(d, pdf => new JObject { ["pageNumber"] = pageNumber, ["text"] = Words(pdf.GetPage(pageNumber)) }))));
 
-// L9 Processing parameters, submit and progress: preprocessing for two polls after the upload,
+// Processing parameters, submit and progress: preprocessing for two polls after the upload,
 // processing for four polls after a submit, reporting progress 0, 0.25, 0.5, 0.75.
 Map("GET", "DocumentGetProcessingParms", (Guid documentID) => WithDoc(documentID, Params));
 Map("GET", "DocumentGetProcessingParms2", (Guid documentID) => WithDoc(documentID, Params));
@@ -212,7 +212,7 @@ Map("GET", "SubmitDocument", (Guid documentId) => WithDoc(documentId, d => { d.R
 Map("GET", "IsInProgress", (Guid documentId) => WithDoc(documentId, d => d.Poll()));
 Map("GET", "TaskStatusAll", (Guid documentID) => WithDoc(documentID, d => All("status", s => Is(s, "subjectId", documentID))));
 
-// L10 Processing results: computed from the parameters unless set.
+// Processing results: computed from the parameters unless set.
 Map("GET", "DocumentGetProcessingResults", (Guid documentId) => WithDoc(documentId, ResultsOf));
 Map("GET", "DocumentGetProcessingResults2", (Guid documentId) => WithDoc(documentId, ResultsOf));
 Map("GET", "DocumentGetProcessingResults3", (Guid documentId, int pageNumber) => WithDoc(documentId, d => To<DocumentProcessingResultModel>(JToken.FromObject(ResultsOf(d), JsonSerializer.Create(settings))).Also(x => x.PageProcessingResults = x.PageProcessingResults.Where(p => p.PageNumber == pageNumber).ToList())));
@@ -232,18 +232,18 @@ Map("GET", "SaveOldResults", (Guid documentId) => WithDoc(documentId, d => { Put
 Map("POST", "Test", async (Guid documentId, HttpRequest r) => { var body = To<DocumentProcessingResultModel>(await B(r)); return WithDoc(documentId, d => body.Also(b => b.DocumentProcessingParams = Params(d))); });
 Map("POST", "UpdateTableMatching", async (Guid documentId, HttpRequest r) => { var body = await B(r); return WithDoc(documentId, d => { Put("table", body, documentId); return ResultsOf(d); }); });
 
-// L11 Processing errors, kept by document and task.
+// Processing errors, kept by document and task.
 Map("POST", "AddProcessingError", async (Guid documentId, Guid? taskId, HttpRequest r) => { var body = await B(r); return WithDoc(documentId, d => Put("error", new JObject { ["documentId"] = documentId, ["taskId"] = taskId, ["error"] = body }) != null); });
 Map("POST", "AddProcessingError2", async (Guid documentId, Guid? taskId, HttpRequest r) => { var body = await B(r); return WithDoc(documentId, d => Put("error", new JObject { ["documentId"] = documentId, ["taskId"] = taskId, ["error"] = body }) != null); });
 Map("GET", "ClearProcessingError", (Guid documentId, Guid? taskId) => WithDoc(documentId, d => All("error", e => Is(e, "documentId", documentId) && (taskId == null || Is(e, "taskId", taskId))).Count(e => Remove("error", e["id"])) > 0));
 Map("GET", "AutoProcessingErrorState", (Guid documentId, string? errorText) => WithDoc(documentId, d => Put("error", new JObject { ["documentId"] = documentId, ["error"] = errorText })));
 
-// L12 Versions: a saved version holds the results of its time.
+// Versions: a saved version holds the results of its time.
 Map("GET", "SaveProcessingVersion", (Guid documentId) => WithDoc(documentId, d => Put("version", new JObject { ["documentId"] = documentId, ["results"] = JToken.FromObject(ResultsOf(d)) }) != null));
 Map("GET", "GetProcessingVersions", (Guid documentId) => WithDoc(documentId, d => new JObject { ["versions"] = new JArray(All("version", v => Is(v, "documentId", documentId)).Select(v => v["id"])) }));
 Map("GET", "GetProcessingResult", (Guid documentId, Guid versionId) => WithDoc(documentId, d => Get("version", versionId) is { } v && Is(v, "documentId", documentId) ? v["results"] : null));
 
-// L13 Exports: a report is a new document of the project that holds the totals of the results.
+// Exports: a report is a new document of the project that holds the totals of the results.
 Map("POST", "ExportResultsReportModel", async (Guid documentId, string? documentName, HttpRequest r) => { var body = await B(r); return WithDoc(documentId, d => NewDoc((Guid?)d.Info["projectId"], documentName, null).Also(n => n.Info["report"] = Totals(ResultsOf(d)).Also(t => t["request"] = body)).Info); });
 Map("GET", "ExportResults", (Guid documentId, string? documentName) => WithDoc(documentId, d => NewDoc((Guid?)d.Info["projectId"], documentName, null).Also(n => n.Info["report"] = Totals(ResultsOf(d))).Info));
 Map("GET", "ExportResultsTo", (Guid documentId, string? to, string? data) => WithDoc(documentId, d => Put("export", new JObject { ["documentId"] = documentId, ["to"] = to, ["data"] = data, ["totals"] = Totals(ResultsOf(d)) })["id"]));
@@ -252,23 +252,23 @@ Map("GET", "ExportResultsUri", (Guid documentId, HttpRequest r) => WithDoc(docum
 Map("GET", "ExportTables", (Guid documentId) => docs.TryGetValue(documentId, out var d) ? Results.Text("page,name,type\n" + string.Concat(Params(d).PageProcessingModels.SelectMany(p => (p.TablesExtraction ?? new List<TableExtractionModel>()).Select(t => $"{p.PageNumber},{t.Name},{t.Type}\n"))), "text/csv") : Results.NotFound());
 Map("GET", "ExportDocumentWithAttributes", (Guid documentId) => WithDoc(documentId, d => new JObject(d.Info.Properties()) { ["attributes"] = new JArray(All("attribute", a => Is(a, "documentId", documentId))) }));
 
-// L14 Annotations.
+// Annotations.
 Map("POST", "DocumentAnnotation", (Guid documentID, string? annotation) => WithDoc(documentID, d => d.Info["annotation"] = annotation));
 Map("GET", "DocumentAnnotation", (Guid documentID) => WithDoc(documentID, d => d.Info["annotation"] is JValue { Type: JTokenType.String } a ? new JObject { ["xfdf"] = a } : null));
 
-// L15 Auto-processing: one whole-page section for each page asked for, with the parts asked for.
+// Auto-processing: one whole-page section for each page asked for, with the parts asked for.
 DocumentProcessingModel AutoParams(Doc doc, IEnumerable<int> pages, bool walls, bool doors, bool windows, bool rooms) => Params(doc).Also(p => p.PageProcessingModels = p.PageProcessingModels.Where(m => pages.Contains(m.PageNumber)).Select(m => m.Also(x => x.PageSections = new List<PageSectionModel> { new() { Id = Guid.NewGuid(), IncludeInProcessing = true, Options = new SectionProcessingOptions { IncludeSection = true, IncludeWalls = walls, IncludeDoors = doors, IncludeWindowLabels = windows, IncludeRooms = rooms }, BoundingBox = Pdf(doc, pdf => new NormalizedBoundingBoxModel { Right = pdf.GetPage(m.PageNumber).Width * 300 / 72, Bottom = pdf.GetPage(m.PageNumber).Height * 300 / 72 }) } })).ToList());
 Map("POST", "AutoProcessing", async ([Microsoft.AspNetCore.Mvc.FromQuery] int[] pageNumbers, bool? includeWalls, bool? includeDoors, bool? includeWindows, bool? includeRooms, HttpRequest r) => { var d = NewDoc(null, null, await ReadFile(r)); d.Params = AutoParams(d, pageNumbers, includeWalls == true, includeDoors == true, includeWindows == true, includeRooms == true); d.Processing = 0; return J(d.Id); });
 Map("PUT", "AutoProcessing", async (HttpRequest r) => { var b = await B(r); return WithDoc((Guid?)b["documentId"] ?? Guid.Empty, d => { d.Params = AutoParams(d, b["pageNumbers"]?.ToObject<int[]>() ?? Array.Empty<int>(), (bool?)b["includeWalls"] == true, (bool?)b["includeDoors"] == true, (bool?)b["includeWindows"] == true, (bool?)b["includeRooms"] == true); d.Results = null; d.Processing = 0; return d.Id; }); });
 Map("GET", "AutoProcessingResults", (Guid documentId) => WithDoc(documentId, ResultsOf));
 
-// L16 Rooms redrawing: the parameters are kept as content with an id, the result as it was sent.
+// Rooms redrawing: the parameters are kept as content with an id, the result as it was sent.
 Map("POST", "DocumentRoomsRedrawing", async (Guid documentId, HttpRequest r) => { var body = await B(r); return WithDoc(documentId, d => (d.Info["redrawingContentId"] = Put("attribute", new JObject { ["documentId"] = documentId, ["content"] = body })["id"]) != null); });
 Map("GET", "DocumentRoomsRedrawingParamsContentId", (Guid documentId) => WithDoc(documentId, d => d.Info["redrawingContentId"]));
 Map("POST", "DocumentRoomsRedrawingResult", async (Guid documentId, HttpRequest r) => { var body = await B(r); return WithDoc(documentId, d => (d.Info["redrawingResult"] = body) != null); });
 Map("GET", "DocumentRoomsRedrawingResult", (Guid documentId) => WithDoc(documentId, d => d.Info["redrawingResult"]));
 
-// L17 Summary and validation: a summary is the totals of the results; a document is valid when it
+// Summary and validation: a summary is the totals of the results; a document is valid when it
 // has a PDF and no processing error, and each validation is kept for the user who asked.
 Map("GET", "InitSummary", (Guid documentId) => WithDoc(documentId, d => new JObject { ["documentId"] = documentId, ["pages"] = d.Pdf == null ? 0 : Pdf(d, p => p.NumberOfPages), ["sections"] = Params(d).PageProcessingModels.Sum(p => p.PageSections?.Count ?? 0) }));
 Map("POST", "Summary", async (HttpRequest r) => { var b = await B(r); return WithDoc((Guid?)b["documentId"] ?? Guid.Empty, d => Totals(ResultsOf(d)).Also(t => t["documentId"] = d.Id)); });
@@ -277,7 +277,7 @@ Map("GET", "ValidateDocument", (Guid documentId, HttpRequest r) => WithDoc(docum
 Map("GET", "ValidateDocumentHistory", (Guid documentId) => WithDoc(documentId, d => new JObject { ["documentId"] = documentId, ["history"] = new JArray(All("validation", v => Is(v, "documentId", documentId))) }));
 Map("GET", "ValidateDocumentHistoryForUser", (string userId, int? count) => J(new JObject { ["userId"] = userId, ["history"] = new JArray(All("validation", v => Is(v, "userId", userId)).TakeLast(count ?? int.MaxValue)) }));
 
-// L18 Line detection: the straight strokes of the page (see Lines); a column schedule splits them
+// Line detection: the straight strokes of the page (see Lines); a column schedule splits them
 // into vertical lines at least minColumnHight pixels long and horizontal lines; grouped, the
 // vertical lines are grouped by their x.
 Map("POST", "DetectLines", async (Guid documentID, int? pageNumber, int? minimumLineLength, HttpRequest r) => { var box = To<NormalizedBoundingBoxModel>(await B(r)); return WithDoc(documentID, d => !HasPages(d, new[] { pageNumber ?? 1 }) ? null : Pdf(d, pdf => Lines(pdf.GetPage(pageNumber ?? 1), minimumLineLength ?? 0, box))); });
@@ -286,7 +286,7 @@ Map("POST", "DetectSectionLines", async (Guid documentID, HttpRequest r) => { va
 Map("POST", "DetectSectionColumnScheduleLines", async (Guid documentID, HttpRequest r) => { var b = await B(r); return WithDoc(documentID, d => !HasPages(d, b.Select(q => (int)q["pageNumber"]!)) ? null : b.Select(q => LineRequest(d, q, l => ScheduleLines(l, (int?)q["minColumnHight"] ?? 0))).ToList()); });
 Map("POST", "DetectSectionGroupedColumnScheduleLines", async (Guid documentID, HttpRequest r) => { var b = await B(r); return WithDoc(documentID, d => !HasPages(d, b.Select(q => (int)q["pageNumber"]!)) ? null : b.Select(q => LineRequest(d, q, l => new JArray(ScheduleLines(l, (int?)q["minColumnHight"] ?? 0)["verticalLines"]!.GroupBy(v => Math.Round((double)v["x1"]!, 4)).Select(g => new JObject { ["x"] = g.Key, ["lines"] = new JArray(g) })))).ToList()); });
 
-// L19 Legends and L20 object attributes, kept by document or page and by name.
+// Legends and object attributes, kept by document or page and by name.
 Map("POST", "Legend", async (Guid documentID, HttpRequest r) => { var body = await B(r); return WithDoc(documentID, d => d.Info["legends"] = body); });
 Map("GET", "LegendAll", (Guid documentID) => WithDoc(documentID, d => d.Info["legends"] ?? new JArray()));
 Map("POST", "SetDocumentObjectAttribute", async (Guid documentId, HttpRequest r) => { var body = (JObject)await B(r); return WithDoc(documentId, d => Put("docattr", body.Also(b => b["name"] ??= ""), $"{documentId}/{body["name"]}")); });
@@ -296,7 +296,7 @@ Map("POST", "SetPageObjectAttribute", async (Guid pageID, HttpRequest r) => { va
 Map("GET", "GetPageObjectAttribute", (Guid pageID, string name) => OrNotFound(Get("pageattr", $"{pageID}/{name}")));
 Map("DELETE", "DeletePageObjectAttribute", (Guid pageID, string name) => Page(pageID) == null ? Results.NotFound() : J(Remove("pageattr", $"{pageID}/{name}")));
 
-// L21 Page classification: each page is classed by the last word of its drawing title (for
+// Page classification: each page is classed by the last word of its drawing title (for
 // example PLAN), read inside the box sent when there is one; the class is kept as the page's
 // "classification" attribute and the operation, done, answers its id.
 Guid Classify(Doc d, NormalizedBoundingBoxModel? box)
@@ -308,10 +308,10 @@ Guid Classify(Doc d, NormalizedBoundingBoxModel? box)
 Map("GET", "DocumentStartPageClassification", (Guid documentId) => WithDoc(documentId, d => Classify(d, null)));
 Map("POST", "DocumentStartPageClassificationBoundingBox", async (Guid documentId, HttpRequest r) => { var b = await B(r); return WithDoc(documentId, d => Classify(d, b["boundingBox"]?.ToObject<NormalizedBoundingBoxModel>())); });
 
-// L22 Email: kept in the outbox; the document it names must exist.
+// Email: kept in the outbox; the document it names must exist.
 Map("POST", "SendDocumentProcessedEmail", async (HttpRequest r) => { var b = await B(r); return WithDoc((Guid?)b["documentId"] ?? Guid.Empty, d => Put("email", b)); });
 
-// L23 Folders: a folder has a name and a parent; its content is its child folders whose name holds the filter.
+// Folders: a folder has a name and a parent; its content is its child folders whose name holds the filter.
 Map("POST", "Folders", async (HttpRequest r) => J(Put("folder", await B(r))["id"]));
 Map("GET", "Folders", (Guid id, string? filter) => OrNotFound(Get("folder", id) is { } f ? new JObject(f.Properties()) { ["folders"] = new JArray(All("folder", c => Is(c, "parentId", id) && ((string?)c["name"] ?? "").Contains(filter ?? ""))) } : null));
 Map("PUT", "Folders", async (HttpRequest r) => { var b = (JObject)await B(r); return OrNotFound(Get("folder", b["id"]) is { } f ? f.Also(x => x.Merge(b)) : null); });
@@ -322,13 +322,13 @@ Map("POST", "CanMove", async (HttpRequest r) => J(new JObject { ["canMove"] = Ca
 Map("POST", "Move", async (HttpRequest r) => { var b = await B(r); if (!CanMove(b)) return Results.NotFound(); foreach (var i in b["ids"]!) Get("folder", i)!["parentId"] = b["targetId"]; return Results.Ok(); });
 Map("POST", "Paste", async (HttpRequest r) => { var b = await B(r); if (!CanMove(b)) return Results.NotFound(); foreach (var i in b["ids"]!) Put("folder", new JObject(Get("folder", i)!.Properties().Where(p => p.Name != "created")) { ["parentId"] = b["targetId"] }); return Results.Ok(); });
 
-// L24 Operation states, kept by operation with their task.
+// Operation states, kept by operation with their task.
 Map("POST", "UpdateOperationState", async (HttpRequest r) => { var b = (JObject)await B(r); var old = Get("operation", b["operationId"]); Put("operation", new JObject { ["taskId"] = b["taskId"] ?? old?["taskId"], ["state"] = b["state"] }, b["operationId"]); return J(!JToken.DeepEquals(old?["state"], b["state"])); });
 Map("GET", "GetOperationState", (Guid? operationId) => OrNotFound(Get("operation", operationId)?["state"]));
 Map("POST", "GetOperationStates", async (HttpRequest r) => J((await B(r)).Where(i => Get("operation", i) != null).ToDictionary(i => (string)i!, i => Get("operation", i)!["state"])));
 Map("GET", "GetOperationStatesAll", (Guid taskId) => J(All("operation", o => Is(o, "taskId", taskId))));
 
-// L25 OCR and page files. The OCR of a page is its PDF words, boxes in fractions of the page.
+// OCR and page files. The OCR of a page is its PDF words, boxes in fractions of the page.
 Map("GET", "GetOCRResult", (Guid pageID) => OrNotFound(Get("ocr", pageID) ?? WithPage(pageID, (d, p) => new JObject { ["words"] = new JArray(p.GetWords().Select(w => JObject.FromObject(new { text = w.Text, left = w.BoundingBox.Left / p.Width, top = 1 - w.BoundingBox.Top / p.Height, right = w.BoundingBox.Right / p.Width, bottom = 1 - w.BoundingBox.Bottom / p.Height }))) })));
 Map("POST", "OCRResult", async (Guid pageID, HttpRequest r) => { var b = await B(r); return OrNotFound(Page(pageID) == null ? null : Put("ocr", b, pageID) != null); });
 // The page's text file is its words; its no-text image is its drawing, the lines of the page.
@@ -343,7 +343,7 @@ Map("POST", "PageSasUri", (Guid pageID, HttpRequest r) => OrNotFound(WithPage(pa
 Map("GET", "PageSegmentLinesDataExists", (Guid pageID) => OrNotFound(Page(pageID) == null ? null : Get("segments", pageID) != null));
 Map("POST", "PageSegmentLinesSasUri", (Guid pageID, HttpRequest r) => OrNotFound(Get("segments", pageID) is { } s ? JsonLink(r, s) : null));
 
-// L26 Processing scheme and fields: a processing belongs to a task; each of its "fields" gets an id.
+// Processing scheme and fields: a processing belongs to a task; each of its "fields" gets an id.
 Map("POST", "CreateProcessing", async (HttpRequest r) => { var b = (JObject)await B(r); var p = Put("processing", b); return J(new JObject { ["id"] = p["id"], ["fieldIds"] = new JObject((b["fields"] as JArray ?? new JArray()).Select(f => new JProperty((string)f["name"]!, Put("field", (JObject)f)["id"]))) }); });
 Map("POST", "UpdateProcessing", async (HttpRequest r) => { var b = (JObject)await B(r); return OrNotFound(Get("processing", b["id"])?.Also(p => p.Merge(b))); });
 Map("GET", "GetProcessingSchemeByTask", (Guid? taskId) => OrNotFound(All("processing", p => Is(p, "taskId", taskId)).LastOrDefault()));
@@ -351,7 +351,7 @@ Map("GET", "GetProcessingFieldValue", (Guid? fieldId) => OrNotFound(Get("field",
 Map("POST", "GetProcessingFieldValues", async (HttpRequest r) => J((await B(r)).Where(i => Get("field", i) != null).ToDictionary(i => (string)i!, i => (string?)Get("field", i)!["value"])));
 Map("POST", "SetProcessingField", async (HttpRequest r) => { var b = await B(r); return J(Get("field", b["fieldId"]) is { } f && (f["value"] = b["value"]) != null); });
 
-// L27 Service settings: they describe this stand-in, its address, its storage, queue and state.
+// Service settings: they describe this stand-in, its address, its storage, queue and state.
 string Base(HttpRequest r) => $"{r.Scheme}://{r.Host}";
 Map("GET", "PrivateFileStorageParam", (HttpRequest r) => J(new JObject { ["url"] = Base(r) + "/files", ["access"] = "private", ["files"] = files.Count }));
 Map("GET", "PublicFileStorageParam", (HttpRequest r) => J(new JObject { ["url"] = Base(r) + "/files", ["access"] = "public", ["files"] = files.Count }));
@@ -361,7 +361,7 @@ Map("GET", "GetQueueClientParam", (HttpRequest r) => J(new JObject { ["url"] = B
 // The server is idle when no document waits in its queue.
 Map("GET", "PollServer", () => J(docs.Values.All(d => d.Processing < 0)));
 
-// L28 Matching and attributes: a group's attributes are the tables of that name to extract of the
+// Matching and attributes: a group's attributes are the tables of that name to extract of the
 // kind (wall or door); the detection types are the parts a section can include; a label matches
 // the group with the same name, ignoring case.
 List<JObject> GroupAttributes(Doc d, string kind, string? group) => Params(d).PageProcessingModels.SelectMany(p => (p.TablesExtraction ?? new List<TableExtractionModel>()).Where(t => t.Name == group && (t.Type ?? "").Contains(kind, StringComparison.OrdinalIgnoreCase)).Select(t => JObject.FromObject(new { name = t.Name, type = t.Type, pageNumber = p.PageNumber }))).ToList();
@@ -370,7 +370,7 @@ Map("GET", "DoorGroupAttributes", (Guid documentId, string? groupName) => WithDo
 Map("GET", "GetDetectionTypeNames", () => J(typeof(SectionProcessingOptions).GetProperties().Select(p => new JObject { ["name"] = p.Name.Replace("Include", "") })));
 Map("POST", "GroupMatching", async (HttpRequest r) => { var b = await B(r); var groups = (b["groups"] ?? new JArray()).Select(g => (string?)g["name"] ?? "").ToList(); return J(new JObject { ["matches"] = new JObject((b["labels"] ?? new JArray()).Select(l => new JProperty((string)l!, groups.FirstOrDefault(g => g.Equals((string?)l, StringComparison.OrdinalIgnoreCase))))) }); });
 
-// L29 Tasks, each kept with the user who made it; a task made is locked until unlocked.
+// Tasks, each kept with the user who made it; a task made is locked until unlocked.
 Map("POST", "CreateTask", async (HttpRequest r) => { var b = (JObject)await B(r); b["userName"] ??= User(r); b["locked"] = true; return J(Put("task", b)); });
 Map("DELETE", "DeleteTask", (Guid? id) => J(Remove("task", id)));
 Map("GET", "Task", (Guid taskId) => OrNotFound(Get("task", taskId)));
@@ -383,7 +383,7 @@ Map("POST", "Unlock", async (HttpRequest r) => J(Get("task", await B(r)) is { } 
 // A task's progress is the "progress" of its newest status (of that task name when one is sent).
 Map("GET", "Progress", (Guid id, string? taskName) => Get("task", id) == null ? Results.NotFound() : J((double?)All("status", s => Is(s, "taskId", id) && (taskName == null || Is(s, "taskName", taskName))).LastOrDefault()?["progress"] ?? 0));
 
-// L30 Task statuses, in the order they were made; a page is taken by the page size and number sent.
+// Task statuses, in the order they were made; a page is taken by the page size and number sent.
 Map("POST", "CreateTaskStatus", async (HttpRequest r) => J(Put("status", await B(r))));
 Map("GET", "TaskStatus", (Guid taskId) => OrNotFound(All("status", s => Is(s, "taskId", taskId)).LastOrDefault()));
 Map("GET", "TaskStatusAll2", () => J(All("status")));
@@ -392,7 +392,7 @@ Map("GET", "TaskStatusPaging", (int? pageSize, int? pageNumber) => J(PageOf(All(
 Map("GET", "AllTaskStatusPaging", (int? pageSize, int? pageNumber) => J(PageOf(All("status"), pageSize, pageNumber)));
 Map("GET", "Subject2", (Guid subjectId) => J(All("status", s => Is(s, "subjectId", subjectId))));
 
-// L31 Tenants, kept by the id sent; a tenant is valid while its status is Active.
+// Tenants, kept by the id sent; a tenant is valid while its status is Active.
 Map("GET", "TenantsAll", () => J(All("tenant")));
 Map("POST", "Tenants", async (HttpRequest r) => { var b = (JObject)await B(r); var id = (string?)b["id"] ?? Guid.NewGuid().ToString(); var isNew = Get("tenant", id) == null; if (isNew) Put("tenant", b.Also(x => x["status"] ??= (int)TenantStatus.Created), id); return J(new JObject { ["id"] = id, ["success"] = isNew }); });
 Map("POST", "GetTenants", async (HttpRequest r) => { var b = await B(r); return J(PageOf(All("tenant"), (int?)b["pageSize"], (int?)b["pageNumber"])); });
@@ -404,7 +404,7 @@ Map("GET", "Status", (string tenantId) => OrNotFound(Get("tenant", tenantId)?["s
 Map("GET", "Isvalid", (string tenantId) => J(new JObject { ["id"] = tenantId, ["success"] = (int?)Get("tenant", tenantId)?["status"] == (int)TenantStatus.Active }));
 Map("POST", "BulkStatus3", async (HttpRequest r) => { var b = await B(r); var missing = b["tenantIds"]!.Where(i => Get("tenant", i) == null).ToList(); foreach (var i in b["tenantIds"]!.Except(missing)) Get("tenant", i)!["status"] = b["status"]; return missing.Count == 0 ? Results.Ok() : Results.NotFound(); });
 
-// L32 User notifications of the signed-in user; markRead, when sent, marks those answered read.
+// User notifications of the signed-in user; markRead, when sent, marks those answered read.
 List<JObject> Notes(HttpRequest r, string? markRead, Func<JObject, bool> where) => All("notify", n => Is(n, "user", User(r)) && where(n)).Also(l => { if (markRead != null) l.ForEach(n => n["read"] = true); });
 Map("GET", "UserNotify", (string? markRead, HttpRequest r) => J(Notes(r, markRead, _ => true).Select(n => n.DeepClone())));
 Map("GET", "DocumentUserNotify", (int? notificationsCount, string? markRead, HttpRequest r) => J(Notes(r, null, n => n["documentId"] != null).TakeLast(notificationsCount ?? int.MaxValue).ToList().Also(l => { if (markRead != null) l.ForEach(n => n["read"] = true); })));
@@ -414,7 +414,7 @@ Map("DELETE", "DeleteAllUserNotify", (HttpRequest r) => { Notes(r, null, _ => tr
 Map("POST", "MarkReadUserNotify", async (HttpRequest r) => Get("notify", await B(r)) is { } n && (n["read"] = true) != null ? Results.Ok() : Results.NotFound());
 Map("POST", "MarkReadUserNotifyList", async (HttpRequest r) => { var ids = (await B(r))["ids"] ?? new JArray(); foreach (var i in ids) if (Get("notify", i) is { } n) n["read"] = true; return Results.Ok(); });
 
-// L33 User preferences, kept by user and key.
+// User preferences, kept by user and key.
 Map("POST", "UserPreferences", async (HttpRequest r) => { foreach (JObject p in await B(r)) Put("pref", p.Also(x => x["userId"] = User(r)), $"{User(r)}/{p["key"]}"); return Results.Ok(); });
 Map("GET", "UserPreferencesAll", () => J(All("pref")));
 Map("GET", "GetAllForUser", (string userId) => J(All("pref", p => Is(p, "userId", userId))));
@@ -422,7 +422,7 @@ Map("GET", "UserPreferences", (string key, HttpRequest r) => OrNotFound(Get("pre
 Map("DELETE", "UserPreferences", (string key, HttpRequest r) => Remove("pref", $"{User(r)}/{key}") ? Results.Ok() : Results.NotFound());
 Map("GET", "UserPreference", (string key, string userId) => OrNotFound(Get("pref", $"{userId}/{key}")));
 
-// L34 Vector bids: bids of a user, scenarios of a bid, sections of a scenario.
+// Vector bids: bids of a user, scenarios of a bid, sections of a scenario.
 Map("POST", "AddBid", async (HttpRequest r) => { Put("bid", await B(r)); return Results.Ok(); });
 Map("POST", "GetUserInfo", async (HttpRequest r) => { var b = await B(r); return J(new JObject { ["userId"] = b["userId"], ["bids"] = All("bid", x => JToken.DeepEquals(x["userId"], b["userId"])).Count }); });
 Map("POST", "GetBids", async (HttpRequest r) => { var b = await B(r); return J(new JObject { ["bids"] = new JArray(All("bid", x => JToken.DeepEquals(x["userId"], b["userId"]))) }); });

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace WorkOrder.Tests;
 
-/// <summary>The calls the demo makes (L1-L3 and its part of L8-L10), through WOWebClient.</summary>
+/// <summary>The calls the demo makes, through WOWebClient.</summary>
 [Collection("stand-in")]
 public class DemoFlowTests
 {

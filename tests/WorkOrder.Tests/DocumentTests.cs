@@ -5,7 +5,7 @@ using static WorkOrder.Tests.StandIn;
 
 namespace WorkOrder.Tests;
 
-/// <summary>The document and page calls (L4-L22, L25 and the rest of L8-L10), through WOWebClient.</summary>
+/// <summary>The document and page calls, through WOWebClient.</summary>
 [Collection("stand-in")]
 public class DocumentTests
 {

@@ -5,7 +5,7 @@ using static WorkOrder.Tests.StandIn;
 
 namespace WorkOrder.Tests;
 
-/// <summary>Folders, tasks, tenants, users and the other service calls (L23, L24, L26-L34), through WOWebClient.</summary>
+/// <summary>Folders, tasks, tenants, users and the other service calls, through WOWebClient.</summary>
 [Collection("stand-in")]
 public class ServiceTests
 {
