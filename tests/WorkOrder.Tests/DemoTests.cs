@@ -52,7 +52,7 @@ public class DemoTests
 
     private static string CopyDemo()
     {
-        var from = Path.Combine(StandIn.Root, "002_ProccessDocumentDemo/src/ProccessDocumentDemo/bin", StandIn.Configuration, "net48");
+        var from = Path.Combine(StandIn.Root, "ProccessDocumentDemo/bin", StandIn.Configuration, "net48");
         var to = Directory.CreateTempSubdirectory("demo").FullName;
         foreach (var file in Directory.GetFiles(from, "*", SearchOption.AllDirectories).Where(f => !f.EndsWith("4.result.jpg")))
         {

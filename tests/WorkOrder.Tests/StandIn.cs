@@ -18,7 +18,7 @@ public sealed class StandIn : IDisposable
     public const string Password = "secret-word";
     public static readonly string Root = FindRoot(AppContext.BaseDirectory);
     public static readonly string Configuration = new DirectoryInfo(AppContext.BaseDirectory).Parent!.Name;
-    public static readonly string PdfPath = Path.Combine(Root, "002_ProccessDocumentDemo/src/ProccessDocumentDemo/Data/13 Taltanex Plan.pdf");
+    public static readonly string PdfPath = Path.Combine(Root, "ProccessDocumentDemo/Data/13 Taltanex Plan.pdf");
 
     private readonly Process _process;
 
