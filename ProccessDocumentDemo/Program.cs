@@ -113,14 +113,14 @@ namespace ProccessDocumentDemo
 
                 bool docInfoResult = false;
                 int DocInfoCounter = 0;
-                PDFDocInfoModel pDFDocInfo;
+                PDFDocInfoModel pdfDocInfo;
                 // The drawing titles may show up some time after processing ends, so poll until
                 // any page has a DrawingTitle. There are at most 5 tries, 500 ms apart, and the
                 // loop moves on even if no title ever arrives.
                 do
                 {
-                    pDFDocInfo = apiWo.PDFDocumetInfoAsync(document.Id).Result;
-                    docInfoResult = pDFDocInfo.PagesInfo.Any(p => p.DrawingTitle != null);
+                    pdfDocInfo = apiWo.PDFDocumetInfoAsync(document.Id).Result;
+                    docInfoResult = pdfDocInfo.PagesInfo.Any(p => p.DrawingTitle != null);
                     DocInfoCounter++;
                     if (!docInfoResult)
                     {
@@ -134,8 +134,8 @@ namespace ProccessDocumentDemo
                 Console.WriteLine($"DocInfoRetry = {DocInfoCounter}");
                 // Fetched once more after the retry loop, so the printed titles are the newest the
                 // server holds.
-                pDFDocInfo = apiWo.PDFDocumetInfoAsync(document.Id).Result;
-                foreach (var pdfPageInfoModel in pDFDocInfo.PagesInfo)
+                pdfDocInfo = apiWo.PDFDocumetInfoAsync(document.Id).Result;
+                foreach (var pdfPageInfoModel in pdfDocInfo.PagesInfo)
                 {
                     
                     Console.WriteLine($"{pdfPageInfoModel.PageNumber} Drawing Title = {pdfPageInfoModel.DrawingTitle} Drawing Code = {pdfPageInfoModel.DrawingCode}");
